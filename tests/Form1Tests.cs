@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using Xunit;
 using 小测成绩查询.My;
 
