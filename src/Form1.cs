@@ -34,10 +34,10 @@ namespace 小测成绩查询
         {
             Label2.Text = "";
 
-            string strr = TextBox1.Text;
-            string str = "";
+            string studentNumber = TextBox1.Text;
+            string message = "";
 
-            if (Information.IsNumeric(strr) & strr.Length == 8)
+            if (Information.IsNumeric(studentNumber) & studentNumber.Length == 8)
             {
                 int i;
                 int len = datalist.Length - 1;
@@ -45,21 +45,21 @@ namespace 小测成绩查询
                 for (i = 0; i <= len; i++)
                 {
                     string line = datalist[i].Trim();
-                    if (line.Length >= 8 && Operators.CompareString(line.Substring(0, 8), strr, false) == 0)
+                    if (line.Length >= 8 && Operators.CompareString(line.Substring(0, 8), studentNumber, false) == 0)
                     {
                         dataitem = datalist[i].Split(',');
-                        str = "学 号：" + dataitem[0].Trim() + "\r\n姓 名：" + dataitem[1] + "\r\n小测1：" + dataitem[2] + "\r\n小测2：" + dataitem[3];
+                        message = "学 号：" + dataitem[0].Trim() + "\r\n姓 名：" + dataitem[1] + "\r\n小测1：" + dataitem[2] + "\r\n小测2：" + dataitem[3];
                         break;
                     }
                 }
                 if (i == datalist.Length)
-                    str = "没有查询到该学号的小测成绩！";
+                    message = "没有查询到该学号的小测成绩！";
             }
             else
             {
-                str = "请输入正确的学号！";
+                message = "请输入正确的学号！";
             }
-            Label2.Text = str;
+            Label2.Text = message;
         }
 
         [DebuggerNonUserCode()]
