@@ -26,8 +26,7 @@ namespace 小测成绩查询
         {
             Label2.Text = "";
 
-            string data = Resources.小测座位查询表;
-            datalist = data.Split('\r');
+            datalist = Resources.小测座位查询表.Split('\r');
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -40,9 +39,8 @@ namespace 小测成绩查询
             if (Information.IsNumeric(studentNumber) & studentNumber.Length == 8)
             {
                 int i;
-                int len = datalist.Length - 1;
                 string[] dataitem;
-                for (i = 0; i <= len; i++)
+                for (i = 0; i < datalist.Length; i++)
                 {
                     string line = datalist[i].Trim();
                     if (line.Length >= 8 && Operators.CompareString(line.Substring(0, 8), studentNumber, false) == 0)
